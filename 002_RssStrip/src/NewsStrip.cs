@@ -57,6 +57,8 @@ namespace RssStrip
                 lblConnectionWarning.Top = 2;
                 lblConnectionWarning.Left = 300;
 
+                for (int i = pnlItems.Controls.Count - 1; i >= 0; i--)
+                    pnlItems.Controls[i].Dispose();
                 this.pnlItems.Controls.Clear();
                 lblChannel.Text = "";
                 tmrNews.Stop();
@@ -195,6 +197,8 @@ namespace RssStrip
 
         private void ClearControl()
         {
+            for (int i = pnlItems.Controls.Count - 1; i >= 0; i--)
+                pnlItems.Controls[i].Dispose();
             pnlItems.Controls.Clear();
             lblChannel.Text = "";
             tmrNews.Enabled = false;

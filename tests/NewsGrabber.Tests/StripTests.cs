@@ -30,6 +30,11 @@ namespace NewsGrabber.Tests
                 int start = headlines[0].Left;
                 Assert.True(start >= Find<Panel>(strip, "pnlItems").Width);
                 Assert.True(Pump(() => headlines[0].Left < start));
+
+                // Showing the feed again releases the old labels and stops their blink timers.
+                strip.ShowNews();
+                Assert.All(headlines, h => Assert.True(h.IsDisposed));
+                Assert.All(headlines, h => Assert.False(Field<Timer>(h, "tmrHighlight").Enabled));
             }
         }
 
@@ -44,6 +49,8 @@ namespace NewsGrabber.Tests
                 StripLabel warning = Assert.Single(Headlines(strip));
                 Assert.Equal("Connection Not Available At The Moment", warning.Text);
                 Assert.Equal(Color.FromArgb(0, 255, 0).ToArgb(), warning.ForeColor.ToArgb());
+                strip.ShowNews();
+                Assert.True(warning.IsDisposed);
 
                 Web.Online();
                 Assert.True(Pump(() => Find<Label>(strip, "lblChannel").Text == "World News", 12000));

@@ -24,7 +24,7 @@ namespace NewsGrabber.Tests
         }
 
         [Fact]
-        public void OtherVersion_BothChecksShowTheVersionsAndTheLink()
+        public void NewerVersion_BothChecksShowTheVersionsAndTheLink()
         {
             ServeUpdate("1.2.0.0");
             foreach (bool isOnlyForNewVersion in new[] { false, true })

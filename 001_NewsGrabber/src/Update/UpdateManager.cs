@@ -23,7 +23,7 @@ namespace NewsGrabber.Update
                 Version up2DateVersion = new Version(xmlDoc.SelectSingleNode("//Up2DateVersion").InnerText);
                 string downloadURL = xmlDoc.SelectSingleNode("//Up2DateDownloadURL").InnerText;
 
-                if (currVersion == up2DateVersion)
+                if (currVersion >= up2DateVersion)
                 {
                     if (!isOnlyForNewVersion)
                     {

@@ -59,6 +59,13 @@ namespace RssStrip.Units
             set { isNew = value; }
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                tmrHighlight.Dispose();
+            base.Dispose(disposing);
+        }
+
         /// <summary>
         /// Fires every 500 ms, so a new item's asterisk toggles twice a second. When IsNew is
         /// cleared the asterisk keeps whatever visibility it had.
