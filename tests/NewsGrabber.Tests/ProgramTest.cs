@@ -72,7 +72,7 @@ namespace NewsGrabber.Tests
             Web = web;
             CopyFolder(Path.Combine(WebStub.Root, "stubs/web/sites"), web.Sites);
             string work = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            CopyFolder(Path.Combine(WebStub.Root, "001_NewsGrabber/src/XML"), Path.Combine(work, "XML"));
+            CopyFolder(Path.Combine(WebStub.Root, "NewsGrabber/XML"), Path.Combine(work, "XML"));
             Environment.CurrentDirectory = work;
             web.Online();
         }
