@@ -33,14 +33,10 @@ namespace RssStrip
         #region Methods
         public void ShowNews()
         {
-            bool isConnected = ConnectionUtilities.IsConnected("http://www.microsoft.com");
-
-            if (isConnected == true)
+            if (ConnectionUtilities.IsConnected("http://www.microsoft.com"))
             {
                 ClearControl();
-                NewsCapturer.Feed.FeedGrabber FeedUrl = new FeedGrabber(url);
-
-                feed = FeedUrl.NewsCollection;
+                feed = new FeedGrabber(url).NewsCollection;
 
                 SetNews();
 
@@ -180,12 +176,10 @@ namespace RssStrip
                 // ends after this pass.
                 if (pnlItems.Controls[feed.Count - 1].Right == 0)
                 {
-                    EventArgs eh = new EventArgs();
-
                     Control ctrl = pnlItems.Controls[feed.Count - 1];
                     ClearControl();
 
-                    LastNews(ctrl, eh);
+                    LastNews(ctrl, new EventArgs());
                 }
                 else
                 {

@@ -12,8 +12,7 @@ namespace NewsGrabber.ConfigStore
         {
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.Load(confPath);
-            double opacityValue = Convert.ToDouble(xmlDoc.SelectSingleNode("//Opacity").InnerText);
-            return opacityValue;
+            return Convert.ToDouble(xmlDoc.SelectSingleNode("//Opacity").InnerText);
         }
 
         public static void SetOpacity(double opacityValue)
@@ -29,8 +28,7 @@ namespace NewsGrabber.ConfigStore
         {
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.Load(confPath);
-            string posValue = xmlDoc.SelectSingleNode("//Position").InnerText;
-            return posValue;
+            return xmlDoc.SelectSingleNode("//Position").InnerText;
         }
 
         public static void SetPosition(string posValue)
@@ -46,8 +44,7 @@ namespace NewsGrabber.ConfigStore
         {
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.Load(confPath);
-            string color = xmlDoc.SelectSingleNode("//Color").InnerText;
-            return color;
+            return xmlDoc.SelectSingleNode("//Color").InnerText;
         }
 
         public static void SetColor(string color)
@@ -63,8 +60,7 @@ namespace NewsGrabber.ConfigStore
         {
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.Load(confPath);
-            short time = Convert.ToInt16(xmlDoc.SelectSingleNode("//HlTimeFrame").InnerText);
-            return time;
+            return Convert.ToInt16(xmlDoc.SelectSingleNode("//HlTimeFrame").InnerText);
         }
 
         public static void SetHlTimeFrame(int time)
@@ -81,8 +77,7 @@ namespace NewsGrabber.ConfigStore
         {
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.Load(confPath);
-            short rate = Convert.ToInt16(xmlDoc.SelectSingleNode("//Refresh").InnerText);
-            return rate;
+            return Convert.ToInt16(xmlDoc.SelectSingleNode("//Refresh").InnerText);
         }
 
         public static void SetUpdateType(int rate)
@@ -98,8 +93,7 @@ namespace NewsGrabber.ConfigStore
         {
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.Load(confPath);
-            DateTime time = Convert.ToDateTime(xmlDoc.SelectSingleNode("//LastCheck").InnerText);
-            return time;
+            return Convert.ToDateTime(xmlDoc.SelectSingleNode("//LastCheck").InnerText);
         }
 
         public static void SetLastTime(DateTime time)

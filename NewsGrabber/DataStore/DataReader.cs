@@ -12,16 +12,13 @@ namespace NewsGrabber.DataStore
 
         public FeedCollection Read()
         {
-            XmlNodeList nodeList;
             XmlDocument doc = new XmlDocument();
             FeedCollection channels = new FeedCollection();
             
 
             doc.Load(dbPath);
 
-            nodeList = doc.SelectNodes("//Feed");
-
-            foreach (XmlNode node in nodeList)
+            foreach (XmlNode node in doc.SelectNodes("//Feed"))
             {
                 Feed channel = new Feed();
 

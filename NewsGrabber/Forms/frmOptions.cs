@@ -135,11 +135,10 @@ namespace NewsGrabber.Forms
 
         private void tkbOpacity_Scroll(object sender, EventArgs e)
         {
-            int val = tkbOpacity.Value;
             // The sender is the raw step (0 to 10), not the form, so subscribers must unbox and
             // scale it themselves. Scroll fires only for user moves, not for the value set in
             // Load.
-            ChangeOpacity(val,e);
+            ChangeOpacity(tkbOpacity.Value, e);
         }
 
         private void btnOk_Click(object sender, EventArgs e)
