@@ -12,7 +12,7 @@ namespace RssStrip
     public class NewsStrip : UserControl
     {
         public event EventHandler LastNews;
-        public event EventHandler ShowTryIcon;
+        public event EventHandler ShowTrayIcon;
 
         private NewsBoxCollection feed;
 
@@ -227,7 +227,7 @@ namespace RssStrip
         private void pcbMinimize_MouseUp(object sender, MouseEventArgs e)
         {
             pcbMinimize.BackgroundImage = Resources.ButtonLight4;
-            ShowTryIcon(sender, e);
+            ShowTrayIcon(sender, e);
         }
 
         private void tmrCheckConnection_Tick(object sender, EventArgs e)

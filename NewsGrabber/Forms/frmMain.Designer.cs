@@ -35,7 +35,7 @@ namespace NewsGrabber.Forms
             this.nstNews.Size = new System.Drawing.Size(800, 26);
             this.nstNews.TabIndex = 0;
             this.nstNews.LastNews += new System.EventHandler(this.nstNews_LastNews);
-            this.nstNews.ShowTryIcon += new System.EventHandler(this.nstNews_ShowTryIcon);
+            this.nstNews.ShowTrayIcon += new System.EventHandler(this.nstNews_ShowTrayIcon);
             // 
             // cmsMain
             // 

@@ -94,7 +94,7 @@ namespace NewsGrabber.Forms
             ShowFeed(feedIndex + 1);
         }
 
-        private void nstNews_ShowTryIcon(object sender, EventArgs e)
+        private void nstNews_ShowTrayIcon(object sender, EventArgs e)
         {
             this.Hide();
             nicTray.Visible = true;
