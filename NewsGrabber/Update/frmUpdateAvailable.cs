@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace NewsGrabber.Update
 {
-    //Shown by UpdateManager when the server names another version
+    //Shown by UpdateManager when the server names a newer version
     public partial class frmUpdateAvailable : Form
     {
         public frmUpdateAvailable()
