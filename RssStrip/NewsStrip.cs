@@ -246,12 +246,12 @@ namespace RssStrip
         /// </summary>
         private bool IsNew(int timeframe, DateTime newsPubDate)
         {
-            DateTime today = DateTime.Now;
+            DateTime now = DateTime.Now;
             newsPubDate = newsPubDate.AddHours(timeframe);
 
             if (timeframe != 0)
             {
-                if (newsPubDate >= today)
+                if (newsPubDate >= now)
                     return true;
                 else
                     return false;
